@@ -1,0 +1,19 @@
+using UnityEngine;
+
+[System.Serializable]
+public class abmais : MonoBehaviour
+{
+	public GUIText Vidas;
+	public GUIText Pontos;
+	
+	public virtual void Start()
+	{
+	}
+	
+	public virtual void Update()
+	{
+		// The Pontos field shows the life line and Vidas shows the points line.
+		Pontos.text = ("VIDAS: " + PontosABMais.VidasABMais);
+		Vidas.text = ("PONTOS: " + PontosABMais.a);
+	}
+}
