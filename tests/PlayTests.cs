@@ -6,6 +6,21 @@ public class PlayTests : SceneTest
 {
     static readonly string[] BloodTags = { "A+", "A-", "B+", "B-", "AB+", "AB-", "O+", "O-" };
 
+    /// <summary>
+    /// Each blood type's Pontos class with its static points and life fields, in the order of BloodTags.
+    /// </summary>
+    static readonly (System.Type type, string points, string life)[] Scores =
+    {
+        (typeof(PontosAMais), "c", "VidasAMais"),
+        (typeof(PontosAMenos), "d", "VidasAMenos"),
+        (typeof(PontosBMais), "e", "VidasBMais"),
+        (typeof(PontosBMenos), "f", "VidasBMenos"),
+        (typeof(PontosABMais), "a", "VidasABMais"),
+        (typeof(PontosABMenos), "b", "VidasABMenos"),
+        (typeof(PontosOMais), "g", "VidasOMais"),
+        (typeof(PontosOMenos), "h", "VidasOMenos"),
+    };
+
     static GameObject Prefab(string tag)
     {
         return new GameObject(tag, prefab: true) { tag = tag };
@@ -141,19 +156,11 @@ public class PlayTests : SceneTest
     [Fact]
     public void EachBloodTypeScoresItsCompatibleDropsVirusesAndVitamins()
     {
-        var tables = new (System.Type type, string points, string life, string compatible)[]
+        var compatibles = new[] { "A+ A- O+ O-", "A- O-", "B+ B- O+ O-", "B- O-", "A+ A- B+ B- AB+ AB- O+ O-", "A- B- AB- O-", "O+ O-", "O-" };
+        for (var i = 0; i < Scores.Length; i++)
         {
-            (typeof(PontosAMais), "c", "VidasAMais", "A+ A- O+ O-"),
-            (typeof(PontosAMenos), "d", "VidasAMenos", "A- O-"),
-            (typeof(PontosBMais), "e", "VidasBMais", "B+ B- O+ O-"),
-            (typeof(PontosBMenos), "f", "VidasBMenos", "B- O-"),
-            (typeof(PontosABMais), "a", "VidasABMais", "A+ A- B+ B- AB+ AB- O+ O-"),
-            (typeof(PontosABMenos), "b", "VidasABMenos", "A- B- AB- O-"),
-            (typeof(PontosOMais), "g", "VidasOMais", "O+ O-"),
-            (typeof(PontosOMenos), "h", "VidasOMenos", "O-"),
-        };
-        foreach (var (type, points, life, compatible) in tables)
-        {
+            var (type, points, life) = Scores[i];
+            var compatible = compatibles[i];
             dynamic pontos = new GameObject("Jogador").AddComponent(type);
             foreach (var tag in BloodTags)
             {
@@ -182,22 +189,12 @@ public class PlayTests : SceneTest
     [Fact]
     public void EachHudWritesTheLifeAndPointsOfItsBloodType()
     {
-        var huds = new (System.Type hud, System.Type pontos, string points, string life)[]
-        {
-            (typeof(amais), typeof(PontosAMais), "c", "VidasAMais"),
-            (typeof(amenos), typeof(PontosAMenos), "d", "VidasAMenos"),
-            (typeof(bmais), typeof(PontosBMais), "e", "VidasBMais"),
-            (typeof(bmenos), typeof(PontosBMenos), "f", "VidasBMenos"),
-            (typeof(abmais), typeof(PontosABMais), "a", "VidasABMais"),
-            (typeof(abmenos), typeof(PontosABMenos), "b", "VidasABMenos"),
-            (typeof(omais), typeof(PontosOMais), "g", "VidasOMais"),
-            (typeof(omenos), typeof(PontosOMenos), "h", "VidasOMenos"),
-        };
+        var huds = new[] { typeof(amais), typeof(amenos), typeof(bmais), typeof(bmenos), typeof(abmais), typeof(abmenos), typeof(omais), typeof(omenos) };
         for (var i = 0; i < huds.Length; i++)
         {
-            var (hudType, pontos, points, life) = huds[i];
+            var (pontos, points, life) = Scores[i];
             new GameObject("Jogador").AddComponent(pontos);
-            dynamic hud = new GameObject("HUD").AddComponent(hudType);
+            dynamic hud = new GameObject("HUD").AddComponent(huds[i]);
             hud.Vidas = new GameObject("Vidas").AddComponent<GUIText>();
             hud.Pontos = new GameObject("Pontos").AddComponent<GUIText>();
             Run(0.1f);
