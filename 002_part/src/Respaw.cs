@@ -25,10 +25,6 @@ public class Respaw : MonoBehaviour
     public static int Contador_O_Mais;
     [System.NonSerialized]
     public static int Contador_O_Menos;
-    /// <summary>
-    /// Start does not reset the virus and vitamin counts, so their values carry over between scene
-    /// loads.
-    /// </summary>
     [System.NonSerialized]
     public static int Contador_Virus;
     [System.NonSerialized]
@@ -105,6 +101,8 @@ public class Respaw : MonoBehaviour
         Contador_AB_Menos = 0;
         Contador_O_Mais = 0;
         Contador_O_Menos = 0;
+        Contador_Virus = 0;
+        Contador_Vitamina = 0;
         Tempo_Virus = 0;
         Tempo_Vitamina = 0;
         Tempo_Total = 0;
