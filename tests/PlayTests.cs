@@ -11,14 +11,14 @@ public class PlayTests : SceneTest
     /// </summary>
     static readonly (System.Type type, string points, string life)[] Scores =
     {
-        (typeof(PontosAMais), "c", "VidasAMais"),
-        (typeof(PontosAMenos), "d", "VidasAMenos"),
-        (typeof(PontosBMais), "e", "VidasBMais"),
-        (typeof(PontosBMenos), "f", "VidasBMenos"),
-        (typeof(PontosABMais), "a", "VidasABMais"),
-        (typeof(PontosABMenos), "b", "VidasABMenos"),
-        (typeof(PontosOMais), "g", "VidasOMais"),
-        (typeof(PontosOMenos), "h", "VidasOMenos"),
+        (typeof(PontosAMais), "PontuacaoAMais", "VidasAMais"),
+        (typeof(PontosAMenos), "PontuacaoAMenos", "VidasAMenos"),
+        (typeof(PontosBMais), "PontuacaoBMais", "VidasBMais"),
+        (typeof(PontosBMenos), "PontuacaoBMenos", "VidasBMenos"),
+        (typeof(PontosABMais), "PontuacaoABMais", "VidasABMais"),
+        (typeof(PontosABMenos), "PontuacaoABMenos", "VidasABMenos"),
+        (typeof(PontosOMais), "PontuacaoOMais", "VidasOMais"),
+        (typeof(PontosOMenos), "PontuacaoOMenos", "VidasOMenos"),
     };
 
     static GameObject Prefab(string tag)
@@ -82,10 +82,10 @@ public class PlayTests : SceneTest
         new GameObject("Respaw").AddComponent<Respaw>();
         Drop("A-", new Vector3(0, 0, 0));
         Run(0.1f);
-        PontosAMais.c = 390;
+        PontosAMais.PontuacaoAMais = 390;
         Run(0.5f);
         Assert.Contains(Application.loadedLevel, new[] { 6, 7, 8, 9, 10, 11, 12 });
-        Assert.Equal(0, PontosAMais.c);
+        Assert.Equal(0, PontosAMais.PontuacaoAMais);
     }
 
     [Fact]
@@ -94,7 +94,7 @@ public class PlayTests : SceneTest
         var table = new[] { 12, 12, 6, 7, 8, 9, 10, 11, 12, 8 };
         var respaw = new GameObject("Respaw").AddComponent<Respaw>();
         Run(0.1f);
-        PontosAMais.c = 399;
+        PontosAMais.PontuacaoAMais = 399;
         Run(0.1f);
         Assert.Equal(-1, Application.loadedLevel);
         var seen = new bool[10];
@@ -102,7 +102,7 @@ public class PlayTests : SceneTest
         {
             Random.InitState(seed);
             Respaw.Tempo_Total = 0;
-            PontosAMais.c = 400;
+            PontosAMais.PontuacaoAMais = 400;
             Run(0.1f);
             Assert.Equal(table[respaw.ValorCenaAM], Application.loadedLevel);
             seen[respaw.ValorCenaAM] = true;
@@ -149,7 +149,7 @@ public class PlayTests : SceneTest
         Drop("O-", new Vector3(0, 0, 0));
         Drop("B+", new Vector3(0, 0, -3));
         Run(0.5f);
-        Assert.Equal(10, PontosAMais.c);
+        Assert.Equal(10, PontosAMais.PontuacaoAMais);
         Assert.Equal(90, PontosAMais.VidasAMais);
     }
 

@@ -8,13 +8,13 @@ public class PontosABMais : MonoBehaviour
 	/// Start resets both.
 	/// </summary>
 	[System.NonSerialized]
-	public static float a;
+	public static float PontuacaoABMais;
 	[System.NonSerialized]
 	public static float VidasABMais;
 	
 	public virtual void Start()
 	{
-		a = 0;
+		PontuacaoABMais = 0;
 		VidasABMais = 100;
 	}
 	
@@ -33,35 +33,35 @@ public class PontosABMais : MonoBehaviour
 		// Every one of the eight blood tags adds 10 points. No drop costs life here.
 		if ( (collision.gameObject.tag) == "A+" )
 		{
-			a += 10;
+			PontuacaoABMais += 10;
 		}
 		if ( (collision.gameObject.tag) == "A-" )
 		{
-			a += 10;
+			PontuacaoABMais += 10;
 		}
 		if ( (collision.gameObject.tag) == "B+" )
 		{
-			a += 10;
+			PontuacaoABMais += 10;
 		}
 		if ( (collision.gameObject.tag) == "B-" )
 		{
-			a += 10;
+			PontuacaoABMais += 10;
 		}
 		if ( (collision.gameObject.tag) == "AB+" )
 		{
-			a += 10;
+			PontuacaoABMais += 10;
 		}
 		if ( (collision.gameObject.tag) == "AB-" )
 		{
-			a += 10;
+			PontuacaoABMais += 10;
 		}
 		if ( (collision.gameObject.tag) == "O+" )
 		{
-			a += 10;
+			PontuacaoABMais += 10;
 		}
 		if ( (collision.gameObject.tag) == "O-" )
 		{
-			a += 10;
+			PontuacaoABMais += 10;
 		}
 		if ( (collision.gameObject.tag) == "Virus" )
 		{
@@ -69,7 +69,7 @@ public class PontosABMais : MonoBehaviour
 		}
 		if ( (collision.gameObject.tag) == "Vitamina" )
 		{
-			a += 30;
+			PontuacaoABMais += 30;
 			VidasABMais += 30;
 		}
 		// The cap runs after all checks, so a vitamin never lifts life past 100. For example, 90 +

@@ -8,13 +8,13 @@ public class PontosABMenos : MonoBehaviour
 	/// Start resets both.
 	/// </summary>
 	[System.NonSerialized]
-	public static float b;
+	public static float PontuacaoABMenos;
 	[System.NonSerialized]
 	public static float VidasABMenos;
 	
 	public virtual void Start()
 	{
-		b = 0;
+		PontuacaoABMenos = 0;
 		VidasABMenos = 100;
 	}
 	
@@ -37,7 +37,7 @@ public class PontosABMenos : MonoBehaviour
 		}
 		if ( (collision.gameObject.tag) == "A-" )
 		{
-			b += 10;
+			PontuacaoABMenos += 10;
 		}
 		if ( (collision.gameObject.tag) == "B+" )
 		{
@@ -45,7 +45,7 @@ public class PontosABMenos : MonoBehaviour
 		}
 		if ( (collision.gameObject.tag) == "B-" )
 		{
-			b += 10;
+			PontuacaoABMenos += 10;
 		}
 		if ( (collision.gameObject.tag) == "AB+" )
 		{
@@ -53,7 +53,7 @@ public class PontosABMenos : MonoBehaviour
 		}
 		if ( (collision.gameObject.tag) == "AB-" )
 		{
-			b += 10;
+			PontuacaoABMenos += 10;
 		}
 		if ( (collision.gameObject.tag) == "O+" )
 		{
@@ -61,7 +61,7 @@ public class PontosABMenos : MonoBehaviour
 		}
 		if ( (collision.gameObject.tag) == "O-" )
 		{
-			b += 10;
+			PontuacaoABMenos += 10;
 		}
 		if ( (collision.gameObject.tag) == "Virus" )
 		{
@@ -69,7 +69,7 @@ public class PontosABMenos : MonoBehaviour
 		}
 		if ( (collision.gameObject.tag) == "Vitamina" )
 		{
-			b += 30;
+			PontuacaoABMenos += 30;
 			VidasABMenos += 30;
 		}
 		// The cap runs after all checks, so a vitamin never lifts life past 100. For example, 90 +

@@ -8,13 +8,13 @@ public class PontosAMais : MonoBehaviour
 	/// Start resets both.
 	/// </summary>
 	[System.NonSerialized]
-	public static float c;
+	public static float PontuacaoAMais;
 	[System.NonSerialized]
 	public static float VidasAMais;
 	
 	public virtual void Start()
 	{
-		c = 0;
+		PontuacaoAMais = 0;
 		VidasAMais = 100;
 	}
 	
@@ -33,11 +33,11 @@ public class PontosAMais : MonoBehaviour
 		// A and O tags add 10 points. B and AB tags take 10 life. A virus takes 40.
 		if ( (collision.gameObject.tag) == "A+" )
 		{
-			c += 10;
+			PontuacaoAMais += 10;
 		}
 		if ( (collision.gameObject.tag) == "A-" )
 		{
-			c += 10;
+			PontuacaoAMais += 10;
 		}
 		if ( (collision.gameObject.tag) == "B+" )
 		{
@@ -57,11 +57,11 @@ public class PontosAMais : MonoBehaviour
 		}
 		if ( (collision.gameObject.tag) == "O+" )
 		{
-			c += 10;
+			PontuacaoAMais += 10;
 		}
 		if ( (collision.gameObject.tag) == "O-" )
 		{
-			c += 10;
+			PontuacaoAMais += 10;
 		}
 		if ( (collision.gameObject.tag) == "Virus" )
 		{
@@ -69,7 +69,7 @@ public class PontosAMais : MonoBehaviour
 		}
 		if ( (collision.gameObject.tag) == "Vitamina" )
 		{
-			c += 30;
+			PontuacaoAMais += 30;
 			VidasAMais += 30;
 		}
 		// The cap runs after all checks, so a vitamin never lifts life past 100. For example, 90 +

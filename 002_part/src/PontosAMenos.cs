@@ -8,13 +8,13 @@ public class PontosAMenos : MonoBehaviour
 	/// Start resets both.
 	/// </summary>
 	[System.NonSerialized]
-	public static float d;
+	public static float PontuacaoAMenos;
 	[System.NonSerialized]
 	public static float VidasAMenos;
 	
 	public virtual void Start()
 	{
-		d = 0;
+		PontuacaoAMenos = 0;
 		VidasAMenos = 100;
 	}
 	
@@ -37,7 +37,7 @@ public class PontosAMenos : MonoBehaviour
 		}
 		if ( (collision.gameObject.tag) == "A-" )
 		{
-			d += 10;
+			PontuacaoAMenos += 10;
 		}
 		if ( (collision.gameObject.tag) == "B+" )
 		{
@@ -61,7 +61,7 @@ public class PontosAMenos : MonoBehaviour
 		}
 		if ( (collision.gameObject.tag) == "O-" )
 		{
-			d += 10;
+			PontuacaoAMenos += 10;
 		}
 		if ( (collision.gameObject.tag) == "Virus" )
 		{
@@ -69,7 +69,7 @@ public class PontosAMenos : MonoBehaviour
 		}
 		if ( (collision.gameObject.tag) == "Vitamina" )
 		{
-			d += 30;
+			PontuacaoAMenos += 30;
 			VidasAMenos += 30;
 		}
 		// The cap runs after all checks, so a vitamin never lifts life past 100. For example, 90 +

@@ -8,13 +8,13 @@ public class PontosBMais : MonoBehaviour
 	/// Start resets both.
 	/// </summary>
 	[System.NonSerialized]
-	public static float e;
+	public static float PontuacaoBMais;
 	[System.NonSerialized]
 	public static float VidasBMais;
 	
 	public virtual void Start()
 	{
-		e = 0;
+		PontuacaoBMais = 0;
 		VidasBMais = 100;
 	}
 	
@@ -41,11 +41,11 @@ public class PontosBMais : MonoBehaviour
 		}
 		if ( (collision.gameObject.tag) == "B+" )
 		{
-			e += 10;
+			PontuacaoBMais += 10;
 		}
 		if ( (collision.gameObject.tag) == "B-" )
 		{
-			e += 10;
+			PontuacaoBMais += 10;
 		}
 		if ( (collision.gameObject.tag) == "AB+" )
 		{
@@ -57,11 +57,11 @@ public class PontosBMais : MonoBehaviour
 		}
 		if ( (collision.gameObject.tag) == "O+" )
 		{
-			e += 10;
+			PontuacaoBMais += 10;
 		}
 		if ( (collision.gameObject.tag) == "O-" )
 		{
-			e += 10;
+			PontuacaoBMais += 10;
 		}
 		if ( (collision.gameObject.tag) == "Virus" )
 		{
@@ -69,7 +69,7 @@ public class PontosBMais : MonoBehaviour
 		}
 		if ( (collision.gameObject.tag) == "Vitamina" )
 		{
-			e += 30;
+			PontuacaoBMais += 30;
 			VidasBMais += 30;
 		}
 		// The cap runs after all checks, so a vitamin never lifts life past 100. For example, 90 +

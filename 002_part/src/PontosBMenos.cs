@@ -8,13 +8,13 @@ public class PontosBMenos : MonoBehaviour
 	/// Start resets both.
 	/// </summary>
 	[System.NonSerialized]
-	public static float f;
+	public static float PontuacaoBMenos;
 	[System.NonSerialized]
 	public static float VidasBMenos;
 	
 	public virtual void Start()
 	{
-		f = 0;
+		PontuacaoBMenos = 0;
 		VidasBMenos = 100;
 	}
 	
@@ -45,7 +45,7 @@ public class PontosBMenos : MonoBehaviour
 		}
 		if ( (collision.gameObject.tag) == "B-" )
 		{
-			f += 10;
+			PontuacaoBMenos += 10;
 		}
 		if ( (collision.gameObject.tag) == "AB+" )
 		{
@@ -61,7 +61,7 @@ public class PontosBMenos : MonoBehaviour
 		}
 		if ( (collision.gameObject.tag) == "O-" )
 		{
-			f += 10;
+			PontuacaoBMenos += 10;
 		}
 		if ( (collision.gameObject.tag) == "Virus" )
 		{
@@ -69,7 +69,7 @@ public class PontosBMenos : MonoBehaviour
 		}
 		if ( (collision.gameObject.tag) == "Vitamina" )
 		{
-			f += 30;
+			PontuacaoBMenos += 30;
 			VidasBMenos += 30;
 		}
 		// The cap runs after all checks, so a vitamin never lifts life past 100. For example, 90 +

@@ -8,13 +8,13 @@ public class PontosOMais : MonoBehaviour
 	/// Start resets both.
 	/// </summary>
 	[System.NonSerialized]
-	public static float g;
+	public static float PontuacaoOMais;
 	[System.NonSerialized]
 	public static float VidasOMais;
 	
 	public virtual void Start()
 	{
-		g = 0;
+		PontuacaoOMais = 0;
 		VidasOMais = 100;
 	}
 	
@@ -58,11 +58,11 @@ public class PontosOMais : MonoBehaviour
 		}
 		if ( (collision.gameObject.tag) == "O+" )
 		{
-			g += 10;
+			PontuacaoOMais += 10;
 		}
 		if ( (collision.gameObject.tag) == "O-" )
 		{
-			g += 10;
+			PontuacaoOMais += 10;
 		}
 		if ( (collision.gameObject.tag) == "Virus" )
 		{
@@ -70,7 +70,7 @@ public class PontosOMais : MonoBehaviour
 		}
 		if ( (collision.gameObject.tag) == "Vitamina" )
 		{
-			g += 30;
+			PontuacaoOMais += 30;
 			VidasOMais += 30;
 		}
 		// The cap runs after all checks, so a vitamin never lifts life past 100. For example, 90 +

@@ -8,13 +8,13 @@ public class PontosOMenos : MonoBehaviour
 	/// Start resets both.
 	/// </summary>
 	[System.NonSerialized]
-	public static float h;
+	public static float PontuacaoOMenos;
 	[System.NonSerialized]
 	public static float VidasOMenos;
 	
 	public virtual void Start()
 	{
-		h = 0;
+		PontuacaoOMenos = 0;
 		VidasOMenos = 100;
 	}
 	
@@ -62,7 +62,7 @@ public class PontosOMenos : MonoBehaviour
 		}
 		if ( (collision.gameObject.tag) == "O-" )
 		{
-			h += 10;
+			PontuacaoOMenos += 10;
 		}
 		if ( (collision.gameObject.tag) == "Virus" )
 		{
@@ -70,7 +70,7 @@ public class PontosOMenos : MonoBehaviour
 		}
 		if ( (collision.gameObject.tag) == "Vitamina" )
 		{
-			h += 30;
+			PontuacaoOMenos += 30;
 			VidasOMenos += 30;
 		}
 		// The cap runs after all checks, so a vitamin never lifts life past 100. For example, 90 +

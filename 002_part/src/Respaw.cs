@@ -370,7 +370,7 @@ public class Respaw : MonoBehaviour
         // Each points counter belongs to another class and is checked against the same threshold.
         // The counter is cleared after the load call, and the load itself is deferred, so the rest
         // of this Update still runs.
-        if (PontosAMais.c >= ContadorPontos)
+        if (PontosAMais.PontuacaoAMais >= ContadorPontos)
         {
             // Truncating gives 0 to 9. It is 10 only when Random.value returns exactly 1.0, which
             // Unity allows.
@@ -388,10 +388,10 @@ public class Respaw : MonoBehaviour
             if (ValorCenaAM == 8) Application.LoadLevel(12);
             if (ValorCenaAM == 9) Application.LoadLevel(8);
             if (ValorCenaAM == 10) Application.LoadLevel(9);
-            PontosAMais.c = 0;
+            PontosAMais.PontuacaoAMais = 0;
         }
         // Same pattern for another counter. Index 5 has 3 chances in 10 and index 9 has 2.
-        if (PontosAMenos.d >= ContadorPontos)
+        if (PontosAMenos.PontuacaoAMenos >= ContadorPontos)
         {
             ValorCenaA = (int)(Random.value * 10);
             if (ValorCenaA == 0) Application.LoadLevel(5);
@@ -405,10 +405,10 @@ public class Respaw : MonoBehaviour
             if (ValorCenaA == 8) Application.LoadLevel(12);
             if (ValorCenaA == 9) Application.LoadLevel(5);
             if (ValorCenaA == 10) Application.LoadLevel(8);
-            PontosAMenos.d = 0;
+            PontosAMenos.PontuacaoAMenos = 0;
         }
         // Index 5 has 3 chances in 10, and indices 6 and 7 can repeat.
-        if (PontosBMais.e >= ContadorPontos)
+        if (PontosBMais.PontuacaoBMais >= ContadorPontos)
         {
             ValorCenaBM = (int)(Random.value * 10);
             if (ValorCenaBM == 0) Application.LoadLevel(5);
@@ -422,10 +422,10 @@ public class Respaw : MonoBehaviour
             if (ValorCenaBM == 8) Application.LoadLevel(12);
             if (ValorCenaBM == 9) Application.LoadLevel(6);
             if (ValorCenaBM == 10) Application.LoadLevel(7);
-            PontosBMais.e = 0;
+            PontosBMais.PontuacaoBMais = 0;
         }
         // Index 11 has 3 chances in 10.
-        if (PontosBMenos.f >= ContadorPontos)
+        if (PontosBMenos.PontuacaoBMenos >= ContadorPontos)
         {
             ValorCenaB = (int)(Random.value * 10);
             if (ValorCenaB == 0) Application.LoadLevel(5);
@@ -439,10 +439,10 @@ public class Respaw : MonoBehaviour
             if (ValorCenaB == 8) Application.LoadLevel(12);
             if (ValorCenaB == 9) Application.LoadLevel(11);
             if (ValorCenaB == 10) Application.LoadLevel(12);
-            PontosBMenos.f = 0;
+            PontosBMenos.PontuacaoBMenos = 0;
         }
         // Indices 7 and 9 each appear twice among 0 to 9.
-        if (PontosABMais.a >= ContadorPontos)
+        if (PontosABMais.PontuacaoABMais >= ContadorPontos)
         {
             ValorCenaABM = (int)(Random.value * 10);
             if (ValorCenaABM == 0) Application.LoadLevel(5);
@@ -456,14 +456,14 @@ public class Respaw : MonoBehaviour
             if (ValorCenaABM == 8) Application.LoadLevel(12);
             if (ValorCenaABM == 9) Application.LoadLevel(9);
             if (ValorCenaABM == 10) Application.LoadLevel(10);
-            PontosABMais.a = 0;
+            PontosABMais.PontuacaoABMais = 0;
         }
         // This counter is cleared before the load calls as well as after them. The result is the
         // same because loading is deferred.
-        if (PontosABMenos.b >= ContadorPontos)
+        if (PontosABMenos.PontuacaoABMenos >= ContadorPontos)
         {
             ValorCenaAB = (int)(Random.value * 10);
-            PontosABMenos.b = 0;
+            PontosABMenos.PontuacaoABMenos = 0;
             if (ValorCenaAB == 0) Application.LoadLevel(5);
             if (ValorCenaAB == 1) Application.LoadLevel(5);
             if (ValorCenaAB == 2) Application.LoadLevel(6);
@@ -475,10 +475,10 @@ public class Respaw : MonoBehaviour
             if (ValorCenaAB == 8) Application.LoadLevel(12);
             if (ValorCenaAB == 9) Application.LoadLevel(11);
             if (ValorCenaAB == 10) Application.LoadLevel(5);
-            PontosABMenos.b = 0;
+            PontosABMenos.PontuacaoABMenos = 0;
         }
         // Indices 7 and 10 repeat, and 12 is never picked in the 0 to 9 range.
-        if (PontosOMais.g >= ContadorPontos)
+        if (PontosOMais.PontuacaoOMais >= ContadorPontos)
         {
             ValorCenaOM = (int)(Random.value * 10);
             if (ValorCenaOM == 0) Application.LoadLevel(5);
@@ -492,10 +492,10 @@ public class Respaw : MonoBehaviour
             if (ValorCenaOM == 8) Application.LoadLevel(7);
             if (ValorCenaOM == 9) Application.LoadLevel(10);
             if (ValorCenaOM == 10) Application.LoadLevel(5);
-            PontosOMais.g = 0;
+            PontosOMais.PontuacaoOMais = 0;
         }
         // Indices 8 and 11 repeat, and 12 is not reachable here.
-        if (PontosOMenos.h >= ContadorPontos)
+        if (PontosOMenos.PontuacaoOMenos >= ContadorPontos)
         {
             ValorCenaO = (int)(Random.value * 10);
             if (ValorCenaO == 0) Application.LoadLevel(5);
@@ -509,7 +509,7 @@ public class Respaw : MonoBehaviour
             if (ValorCenaO == 8) Application.LoadLevel(8);
             if (ValorCenaO == 9) Application.LoadLevel(11);
             if (ValorCenaO == 10) Application.LoadLevel(6);
-            PontosOMenos.h = 0;
+            PontosOMenos.PontuacaoOMenos = 0;
         }
     }
 }

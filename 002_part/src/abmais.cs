@@ -14,6 +14,6 @@ public class abmais : MonoBehaviour
 	{
 		// The Pontos field shows the life line and Vidas shows the points line.
 		Pontos.text = ("VIDAS: " + PontosABMais.VidasABMais);
-		Vidas.text = ("PONTOS: " + PontosABMais.a);
+		Vidas.text = ("PONTOS: " + PontosABMais.PontuacaoABMais);
 	}
 }

@@ -14,6 +14,6 @@ public class abmenos : MonoBehaviour
 	{
 		// The Pontos field shows the life line and Vidas shows the points line.
 		Pontos.text = ("VIDAS: " + PontosABMenos.VidasABMenos);
-		Vidas.text = ("PONTOS: " + PontosABMenos.b);
+		Vidas.text = ("PONTOS: " + PontosABMenos.PontuacaoABMenos);
 	}
 }

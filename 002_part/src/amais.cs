@@ -14,6 +14,6 @@ public class amais : MonoBehaviour
 	{
 		// The Pontos field shows the life line and Vidas shows the points line.
 		Pontos.text = ("VIDAS: " + PontosAMais.VidasAMais);
-		Vidas.text = ("PONTOS: " + PontosAMais.c);
+		Vidas.text = ("PONTOS: " + PontosAMais.PontuacaoAMais);
 	}
 }

@@ -14,6 +14,6 @@ public class amenos : MonoBehaviour
 	{
 		// The Pontos field shows the life line and Vidas shows the points line.
 		Pontos.text = ("VIDAS: " + PontosAMenos.VidasAMenos);
-		Vidas.text = ("PONTOS: " + PontosAMenos.d);
+		Vidas.text = ("PONTOS: " + PontosAMenos.PontuacaoAMenos);
 	}
 }

@@ -14,6 +14,6 @@ public class bmais : MonoBehaviour
 	{
 		// The Pontos field shows the life line and Vidas shows the points line.
 		Pontos.text = ("VIDAS: " + PontosBMais.VidasBMais);
-		Vidas.text = ("PONTOS: " + PontosBMais.e);
+		Vidas.text = ("PONTOS: " + PontosBMais.PontuacaoBMais);
 	}
 }

@@ -14,6 +14,6 @@ public class bmenos : MonoBehaviour
 	{
 		// The Pontos field shows the life line and Vidas shows the points line.
 		Pontos.text = ("VIDAS: " + PontosBMenos.VidasBMenos);
-		Vidas.text = ("PONTOS: " + PontosBMenos.f);
+		Vidas.text = ("PONTOS: " + PontosBMenos.PontuacaoBMenos);
 	}
 }

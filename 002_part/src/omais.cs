@@ -14,6 +14,6 @@ public class omais : MonoBehaviour
 	{
 		// The Pontos field shows the life line and Vidas shows the points line.
 		Pontos.text = ("VIDAS: " + PontosOMais.VidasOMais);
-		Vidas.text = ("PONTOS: " + PontosOMais.g);
+		Vidas.text = ("PONTOS: " + PontosOMais.PontuacaoOMais);
 	}
 }

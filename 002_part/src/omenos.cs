@@ -14,6 +14,6 @@ public class omenos : MonoBehaviour
 	{
 		// The Pontos field shows the life line and Vidas shows the points line.
 		Pontos.text = ("VIDAS: " + PontosOMenos.VidasOMenos);
-		Vidas.text = ("PONTOS: " + PontosOMenos.h);
+		Vidas.text = ("PONTOS: " + PontosOMenos.PontuacaoOMenos);
 	}
 }
