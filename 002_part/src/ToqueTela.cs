@@ -12,7 +12,7 @@ public class ToqueTela : MonoBehaviour
     public int TouchAnterior;
     public virtual void Start()
     {
-        cameraP = (Camera)transform.GetComponent(typeof(Camera));
+        cameraP = GetComponent<Camera>();
     }
     public virtual void Update()
     {
@@ -20,7 +20,7 @@ public class ToqueTela : MonoBehaviour
         // Extra fingers added later are ignored.
         if (Input.touchCount != 0 && TouchAnterior == 0)
         {
-            AddExplosaoSimples((Vector3)Input.GetTouch(0).position);
+            AddExplosaoSimples(Input.GetTouch(0).position);
         }
         TouchAnterior = Input.touchCount;
         // Mouse input is checked separately. On platforms that also simulate mouse clicks from
@@ -36,7 +36,7 @@ public class ToqueTela : MonoBehaviour
         // object must itself hold a Camera.
         Raio = GetComponent<Camera>().ScreenPointToRay(Ponto);
         // Hits on colliders without a rigidbody are ignored.
-        if (Physics.Raycast(Raio, out Hit) && (bool)Hit.rigidbody)
+        if (Physics.Raycast(Raio, out Hit) && Hit.rigidbody)
         {
             // Destroy takes effect at the end of the frame, so the rigidbody still exists for the
             // force call below.
